@@ -1,0 +1,40 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace TerraExplorerX
+{
+	/// <summary>
+	/// This has the same members as the other IFeatures interfaces under a separate GUID. The
+	/// VARIANT indexer is sent to the native side unchanged.
+	/// </summary>
+	[ComImport]
+	[TypeLibType(4352)]
+	[Guid("E5CE0272-5858-4D8E-979F-73A162560365")]
+	public interface IFeatures70 : global::System.Collections.IEnumerable
+	{
+		/// <summary>
+		/// The custom marshaler turns the native IEnumVARIANT into an IEnumerator, which lets
+		/// foreach walk the features.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new IEnumerator GetEnumerator();
+
+		[DispId(0)]
+		object this[[In][MarshalAs(UnmanagedType.Struct)] object Index]
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Struct)]
+			get;
+		}
+
+		[DispId(1)]
+		int Count
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+	}
+}
