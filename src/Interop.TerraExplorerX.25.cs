@@ -6,11 +6,21 @@ namespace TerraExplorerX
     /// <summary>
     /// COM coclass wrapper: instances are created through COM from this GUID, and every member is
     /// an InternalCall the runtime forwards to the native control, so there are no managed bodies.
-    /// Events are exposed for both the version-5 and the original source interfaces.
+    /// ComSourceInterfaces names both the version-5 and the original source interfaces.
     /// </summary>
     [ComImport, Guid("3A4F9194-65A8-11D5-85C1-0001023952C1"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("TerraExplorerX._ITENavigationMapEvents5\0TerraExplorerX._ITENavigationMapEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class TENavigationMapClass : _ITENavigationMapEvents5_Event, ITENavigationMap5, TENavigationMap, _ITENavigationMapEvents_Event, ITENavigationMap
+    public class TENavigationMapClass : _ITENavigationMapEvents5_Event, ITENavigationMap5, TENavigationMap, ITENavigationMap
     {
+        /// <summary>
+        /// Events of the version-5 source interface. C# allows no second event of the same name, so
+        /// the original interface's events are reached through its own event provider.
+        /// </summary>
+        public virtual extern event _ITENavigationMapEvents5_OnMapPosChangedEventHandler OnMapPosChanged;
+        public virtual extern event _ITENavigationMapEvents5_OnPopupMenuEventHandler OnPopupMenu;
+        public virtual extern event _ITENavigationMapEvents5_OnCommandEventHandler OnCommand;
+        public virtual extern event _ITENavigationMapEvents5_OnTiePointModeEventHandler OnTiePointMode;
+        public virtual extern event _ITENavigationMapEvents5_OnMapLevelChangedEventHandler OnMapLevelChanged;
+
         /// <summary>
         /// Property put for MouseIcon by value; the picture is passed as an OLE IPictureDisp
         /// interface, not copied into managed memory.

@@ -1573,12 +1573,12 @@ using System.Collections;
 		}
 
 		/// <summary>
-		/// Calls Finalize directly and then tells the garbage collector not to run finalization
+		/// Calls Finalize through reflection and then tells the garbage collector not to run finalization
 		/// again for this object.
 		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}

@@ -2251,12 +2251,12 @@ namespace TerraExplorerX
         }
         
         /// <summary>
-        /// Runs Finalize directly and then calls GC.SuppressFinalize, so the garbage collector does
+        /// Runs Finalize through reflection and then calls GC.SuppressFinalize, so the garbage collector does
         /// not run the finalizer a second time for this provider.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Comes after Finalize, so if Finalize throws, suppression is skipped and the
             // finalizer can still run later.
             System.GC.SuppressFinalize(this);

@@ -3095,7 +3095,7 @@ namespace TerraExplorerX
         {
             // Runs Finalize on the calling thread at the moment of disposal, instead of leaving it
             // to the garbage collector.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Tells the garbage collector not to call the finalizer again for this object, since
             // Finalize has just run; without this call it would run a second time when the object
             // is collected.

@@ -249,11 +249,11 @@ namespace TerraExplorerX {
         }
 
         /// <summary>
-        /// Runs Finalize directly, then GC.SuppressFinalize tells the runtime not to run the
+        /// Runs Finalize through reflection, then GC.SuppressFinalize tells the runtime not to run the
         /// finalizer again for this object.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

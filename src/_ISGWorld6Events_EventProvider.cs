@@ -1528,12 +1528,12 @@ namespace TerraExplorerX
 			m_ConnectionPointContainer=(IConnectionPointContainer)pIPointContainer;
 		}
 		/// <summary>
-		/// Calls Finalize directly, then GC.SuppressFinalize so the garbage collector does not run
+		/// Calls Finalize through reflection, then GC.SuppressFinalize so the garbage collector does not run
 		/// the finalizer again for this object.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -2801,12 +2801,12 @@ namespace TerraExplorerX
         #region IDisposable Members
 
         /// <summary>
-        /// Runs Finalize directly, then calls GC.SuppressFinalize so the garbage collector does not
+        /// Runs Finalize through reflection, then calls GC.SuppressFinalize so the garbage collector does not
         /// also run this object's finalizer and repeat the same work.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
 

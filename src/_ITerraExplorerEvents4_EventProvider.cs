@@ -1024,11 +1024,11 @@ namespace TerraExplorerX {
         }
         
         /// <summary>
-        /// Calls Finalize directly, then SuppressFinalize takes the object off the finalization
+        /// Calls Finalize through reflection, then SuppressFinalize takes the object off the finalization
         /// queue, so the garbage collector does not run that cleanup a second time.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
