@@ -22,7 +22,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SGWorld6()
+        public void WorldEvents6()
         {
             var bridge = this.Open<_ISGWorld6Events_Event>();
             _ISGWorld6Events_OnLButtonDownEventHandler down = (x, y, flags) => x == 1 && y == 2 && flags == 8;
@@ -38,7 +38,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SGWorld61()
+        public void WorldEvents61()
         {
             var bridge = this.Open<_ISGWorld61Events_Event>();
             _ISGWorld61Events_OnRButtonUpEventHandler up = (flags, x, y) => flags == 1 && x == 20 && y == 30;
@@ -53,7 +53,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SGWorld65()
+        public void WorldEvents65()
         {
             var bridge = this.Open<_ISGWorld65Events_Event>();
             _ISGWorld65Events_OnMouseWheelEventHandler wheel = (flags, delta, x, y) => delta == -120 && x == 5 && y == 6;
@@ -68,7 +68,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SGWorld66()
+        public void WorldEvents66()
         {
             var bridge = this.Open<_ISGWorld66Events_Event>();
             _ISGWorld66Events_OnLButtonClickedEventHandler clicked = (flags, x, y) => flags == 3 && x == 4 && y == 5;
@@ -83,7 +83,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SGWorld70()
+        public void WorldEvents70()
         {
             var bridge = this.Open<_ISGWorld70Events_Event>();
             _ISGWorld70Events_OnKeyboardEventHandler keyboard = (message, key, state) => message == 256 && key == 65 && state == 0;
@@ -98,7 +98,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SGWorld701()
+        public void WorldEvents701()
         {
             var bridge = this.Open<_ISGWorld701Events_Event>();
             _ISGWorld701Events_OnAnalysisProgressEventHandler progress = (window, percent) => window == 7 && percent < 100;
@@ -114,7 +114,7 @@ namespace Tests
         }
 
         [Fact]
-        public void NavigationMap()
+        public void NavigationMapEvents()
         {
             var bridge = this.Open<_ITENavigationMapEvents_Event>();
             _ITENavigationMapEvents_OnPopupMenuEventHandler popup = (int msg, int flags, double latitude, double longitude, out string result) => { result = msg + "," + flags + "," + latitude + "," + longitude; };
@@ -131,7 +131,7 @@ namespace Tests
         }
 
         [Fact]
-        public void NavigationMap5()
+        public void NavigationMapEvents5()
         {
             var bridge = this.Open<_ITENavigationMapEvents5_Event>();
             _ITENavigationMapEvents5_OnTiePointModeEventHandler tiePoint = (int count, out int mode) => { mode = count + 1; };
@@ -148,7 +148,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TerraExplorer()
+        public void ViewerEvents()
         {
             var bridge = this.Open<_ITerraExplorerEvents_Event>();
             int loaded = 0, frames = 0;
@@ -168,7 +168,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TerraExplorer2()
+        public void ViewerEvents2()
         {
             var bridge = this.Open<_ITerraExplorerEvents2_Event>();
             _ITerraExplorerEvents2_OnTerraExplorerMessageEventHandler message = (string id, string source, ref object processed) => { processed = id + source; };
@@ -185,7 +185,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TerraExplorer3()
+        public void ViewerEvents3()
         {
             var bridge = this.Open<_ITerraExplorerEvents3_Event>();
             _ITerraExplorerEvents3_OnLButtonDownEventHandler down = (int flags, int x, int y, ref object processed) => { processed = flags == 1 && x == 10 && y == 20; };
@@ -202,7 +202,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TerraExplorer4()
+        public void ViewerEvents4()
         {
             var bridge = this.Open<_ITerraExplorerEvents4_Event>();
             _ITerraExplorerEvents4_OnMouseWheelEventHandler wheel = (int x, short delta, int flags, int clientX, ref object impact) => { impact = x + "," + delta + "," + flags + "," + clientX; };
@@ -219,7 +219,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TerraExplorer5()
+        public void ViewerEvents5()
         {
             var bridge = this.Open<_ITerraExplorerEvents5_Event>();
             _ITerraExplorerEvents5_OnMButtonDblClkEventHandler doubleClick = (int flags, int x, int y, ref object processed) => { processed = flags + x + y; };
