@@ -1,6 +1,7 @@
 namespace Tests
 {
     using System;
+    using System.Collections.Generic;
     using System.Linq;
     using System.Linq.Expressions;
     using System.Reflection;
@@ -15,6 +16,24 @@ namespace Tests
     /// </summary>
     public class ProviderRuleTests : StandInTests
     {
+        private static readonly Type[] EventInterfaces =
+        {
+            typeof(_ISGWorld6Events_Event), typeof(_ISGWorld61Events_Event), typeof(_ISGWorld65Events_Event),
+            typeof(_ISGWorld66Events_Event), typeof(_ISGWorld70Events_Event), typeof(_ISGWorld701Events_Event),
+            typeof(_ITE3DWindowExEvents_Event), typeof(_ITENavigationMapEvents_Event), typeof(_ITENavigationMapEvents5_Event),
+            typeof(_ITerraExplorerEvents_Event), typeof(_ITerraExplorerEvents2_Event), typeof(_ITerraExplorerEvents3_Event),
+            typeof(_ITerraExplorerEvents4_Event), typeof(_ITerraExplorerEvents5_Event),
+        };
+
+        public static IEnumerable<object[]> EveryEventInterface => EventInterfaces.Select(type => new object[] { type });
+
+        /// <summary>
+        /// All but the 3D window's, which declares no events, and the version-3 provider, whose
+        /// Dispose is meant to leave subscriptions to the remove accessors.
+        /// </summary>
+        public static IEnumerable<object[]> ProvidersWithEventsAndAFinalizer => EveryEventInterface
+            .Where(row => (Type)row[0] != typeof(_ITE3DWindowExEvents_Event) && (Type)row[0] != typeof(_ITerraExplorerEvents3_Event));
+
         private static bool Click(int a, int b, int c)
         {
             return true;
@@ -98,18 +117,7 @@ namespace Tests
         /// provider, and must unadvise every helper still listed and release the connection point.
         /// </summary>
         [Theory]
-        [InlineData(typeof(_ISGWorld6Events_Event))]
-        [InlineData(typeof(_ISGWorld61Events_Event))]
-        [InlineData(typeof(_ISGWorld65Events_Event))]
-        [InlineData(typeof(_ISGWorld66Events_Event))]
-        [InlineData(typeof(_ISGWorld70Events_Event))]
-        [InlineData(typeof(_ISGWorld701Events_Event))]
-        [InlineData(typeof(_ITENavigationMapEvents_Event))]
-        [InlineData(typeof(_ITENavigationMapEvents5_Event))]
-        [InlineData(typeof(_ITerraExplorerEvents_Event))]
-        [InlineData(typeof(_ITerraExplorerEvents2_Event))]
-        [InlineData(typeof(_ITerraExplorerEvents4_Event))]
-        [InlineData(typeof(_ITerraExplorerEvents5_Event))]
+        [MemberData(nameof(ProvidersWithEventsAndAFinalizer))]
         public void DisposeUnadvisesEveryHelperAndReleasesTheConnectionPoint(Type eventInterface)
         {
             var bridge = this.Open(eventInterface);
@@ -141,20 +149,7 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData(typeof(_ISGWorld6Events_Event))]
-        [InlineData(typeof(_ISGWorld61Events_Event))]
-        [InlineData(typeof(_ISGWorld65Events_Event))]
-        [InlineData(typeof(_ISGWorld66Events_Event))]
-        [InlineData(typeof(_ISGWorld70Events_Event))]
-        [InlineData(typeof(_ISGWorld701Events_Event))]
-        [InlineData(typeof(_ITE3DWindowExEvents_Event))]
-        [InlineData(typeof(_ITENavigationMapEvents_Event))]
-        [InlineData(typeof(_ITENavigationMapEvents5_Event))]
-        [InlineData(typeof(_ITerraExplorerEvents_Event))]
-        [InlineData(typeof(_ITerraExplorerEvents2_Event))]
-        [InlineData(typeof(_ITerraExplorerEvents3_Event))]
-        [InlineData(typeof(_ITerraExplorerEvents4_Event))]
-        [InlineData(typeof(_ITerraExplorerEvents5_Event))]
+        [MemberData(nameof(EveryEventInterface))]
         public void AProviderAroundAnObjectThatIsNoConnectionPointContainerThrowsInvalidCast(Type eventInterface)
         {
             Type provider = Bridge.Attribute(eventInterface).EventProvider;
