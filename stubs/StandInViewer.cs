@@ -19,20 +19,20 @@ namespace Stubs
     {
         public const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
 
-        private readonly Dictionary<Guid, Type> sourced = new Dictionary<Guid, Type>();
+        private readonly HashSet<Guid> sourced = new HashSet<Guid>();
         private readonly Dictionary<Guid, ConnectionPoint> points = new Dictionary<Guid, ConnectionPoint>();
 
         public StandInViewer(params Type[] eventInterfaces)
         {
             foreach (Type type in eventInterfaces)
             {
-                this.sourced.Add(type.GUID, type);
+                this.sourced.Add(type.GUID);
             }
         }
 
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
         {
-            if (!this.sourced.ContainsKey(riid))
+            if (!this.sourced.Contains(riid))
             {
                 throw new COMException("No connection point for " + riid, CONNECT_E_NOCONNECTION);
             }
