@@ -12,7 +12,7 @@ namespace TerraExplorerX
     /// </summary>
     [ComImport]
     [Guid("84CE9D5D-65AD-11D5-85C1-0001023952C1")]
-    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IObjectManager3
     {

@@ -162,13 +162,129 @@ namespace TerraExplorerX {
 
     
     /// <summary>
-    /// This version declares only the position methods. Any other members come through
-    /// ISingleMessageObject2, so the slot order here must match only those three native methods.
+    /// The members are restated for the same vtable-order reason as in ITerrainLocation. Version 2
+    /// adds SaveInFlyFile after GroupName and GetPositionEx after GetPosition.
     /// </summary>
     [ComImport()]
     [Guid("84CE9D55-65AD-11D5-85C1-0001023952C1")]
     [TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable)]
     public interface ITerrainLocation2 : ISingleMessageObject2 {
+		[DispId(1610743808)]
+		string ID
+		{
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[DispId(1610743809)]
+		ObjectTypeCode ObjectType
+		{
+            [MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[DispId(1610743810)]
+		string ClientData
+		{
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+			get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(1610743812)]
+		int KeepAliveOnRelease
+		{
+            [MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(1610809344)]
+		string Description
+		{
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+			get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(1610809346)]
+		int ExistInBasicTree
+		{
+            [MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(1610809348)]
+        [ComAliasName("TerraExplorerX.LONG_PTR")]
+        long InfoTreeItemID
+		{
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("TerraExplorerX.LONG_PTR")]
+			get;
+		}
+
+		[DispId(1610809349)]
+		string GroupName
+		{
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		[DispId(1610809350)]
+		int SaveInFlyFile
+		{
+            [MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(1610874880)]
+		string MessageID
+		{
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+			get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(1610940416)]
+		double Distance
+		{
+            [MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(1610940418)]
+		ActionCode ActivationCode
+		{
+            [MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(1610940420)]
+		int ActivationParam
+		{
+            [MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
         [MethodImpl(MethodImplOptions.InternalCall)]
 		void SetPosition(double X /* [In] */, double Y /* [In] */, double Elevation /* [In] */, double Yaw /* [In] */, double Pitch /* [In] */, double Roll /* [In] */, int Flags = 0 /* [In] */);
 
